@@ -12,21 +12,17 @@ foreach (var scene in new[] { "S-MT_3DEMONEW", "s-mt_3demonew" })
 }
 
 var touch = new GameObject().AddComponent<Scr_Touch>();
-touch.message = Receiver("message");
-touch.sound = Receiver("sound");
+touch.message = new GameObject { name = "message" }.AddComponent<GoOnPrinter>().gameObject;
+touch.sound = new GameObject { name = "sound" }.AddComponent<GoOnPrinter>().gameObject;
 foreach (var tag in new[] { "Player", "Cursor" })
+{
+    Debug.Log(tag);
     touch.gameObject.SendMessage("OnTriggerEnter", new GameObject { tag = tag }.AddComponent<Collider>());
+}
 
 var warning = new GameObject().AddComponent<Scr_ProtestWarning>();
 warning.Protest();
 Debug.Log(warning.gameObject ? "warning still there" : "warning gone");
-
-GameObject Receiver(string name)
-{
-    var receiver = new GameObject { name = name };
-    receiver.AddComponent<GoOnPrinter>();
-    return receiver;
-}
 
 // Stands for what the scene puts on the message and sound objects.
 class GoOnPrinter : MonoBehaviour
